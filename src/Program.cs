@@ -1,0 +1,10 @@
+/// <summary>
+/// Starts the _SmallBasicProgram.
+/// </summary>
+sealed class Program
+{
+    static void Main()
+    {
+        _SmallBasicProgram._Main();
+    }
+}
